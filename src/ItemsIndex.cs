@@ -1,0 +1,6 @@
+namespace Quest.Schema.Common.Interfaces
+{
+    public class ItemsIndex
+    {
+    }
+}
